@@ -1,0 +1,9 @@
+namespace AxXMLSpyControlLib
+{
+    
+    
+    /// <summary>
+    /// Handler signature. The sender comes first and the event object second.
+    /// </summary>
+    public delegate void _DXMLSpyControlEvents_OnIsActiveEditorEventHandler(object sender, _DXMLSpyControlEvents_OnIsActiveEditorEvent e);
+}

@@ -1,0 +1,123 @@
+namespace XMLSpyControlLib
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using System.Runtime.InteropServices.ComTypes;
+	using System.Collections;
+
+	// COM event source helper class
+		internal sealed class _DXMLSpyControlPlaceHolderEvents_EventProvider: _DXMLSpyControlPlaceHolderEvents_Event, IDisposable 
+	{
+		/// <summary>
+		/// Each subscription gets its own sink and Advise cookie, so one handler added twice is two
+		/// separate connections.
+		/// </summary>
+		IConnectionPointContainer m_ConnectionPointContainer;
+		ArrayList m_aEventSinkHelpers;
+		IConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			IConnectionPoint tmp;
+			// Interface ID of the event interface whose connection point is requested.
+			Guid riid = new Guid(new byte[] { 0x7b, 0xfc, 0x47, 0x2f, 0xc5, 0x94, 0xef, 0x4e, 0xa7, 0x45, 0x18, 0x1d, 0xb7, 0x0d, 0x86, 0x93 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out tmp);
+			m_ConnectionPoint = tmp;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void add_OnSetLabel (_DXMLSpyControlPlaceHolderEvents_OnSetLabelEventHandler handler )
+		{
+			lock(this)
+			{
+				// The connection point is looked up on the first add and again after the last
+				// remove has released it.
+				if (m_ConnectionPoint == null) Init();
+				_DXMLSpyControlPlaceHolderEvents_SinkHelper eventSink = new _DXMLSpyControlPlaceHolderEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(eventSink, out cookie);
+				eventSink.m_dwCookie = cookie;
+				eventSink.m_OnSetLabelDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSink);
+			}
+		}
+		public void remove_OnSetLabel (_DXMLSpyControlPlaceHolderEvents_OnSetLabelEventHandler handler )
+		{
+			lock(this)
+			{
+				// Null when nothing was ever added or the last subscription was removed.
+				if (m_aEventSinkHelpers == null) return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int index = 0; index < count; index++)
+				{
+					_DXMLSpyControlPlaceHolderEvents_SinkHelper eventSink = (_DXMLSpyControlPlaceHolderEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+					// Sinks made for the other event leave this delegate null and are skipped;
+					// only the first match is removed.
+					if (eventSink.m_OnSetLabelDelegate != null && eventSink.m_OnSetLabelDelegate.Equals (handler)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(index);
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+						// Count was read before RemoveAt, so 1 means the list is now empty.
+						if (count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						// Leaving here matters because RemoveAt shifted the indices and count is
+						// stale.
+						break;
+					}
+				}
+			}
+		}
+		public void add_OnModifiedFlagChanged (_DXMLSpyControlPlaceHolderEvents_OnModifiedFlagChangedEventHandler handler )
+		{
+			lock(this)
+			{
+				if (m_ConnectionPoint == null) Init();
+				_DXMLSpyControlPlaceHolderEvents_SinkHelper eventSink = new _DXMLSpyControlPlaceHolderEvents_SinkHelper();
+				int cookie;
+				m_ConnectionPoint.Advise(eventSink, out cookie);
+				eventSink.m_dwCookie = cookie;
+				eventSink.m_OnModifiedFlagChangedDelegate = handler;
+				m_aEventSinkHelpers.Add(eventSink);
+			}
+		}
+		public void remove_OnModifiedFlagChanged (_DXMLSpyControlPlaceHolderEvents_OnModifiedFlagChangedEventHandler handler )
+		{
+			lock(this)
+			{
+				if (m_aEventSinkHelpers == null) return;
+				int count = m_aEventSinkHelpers.Count;
+				for (int index = 0; index < count; index++)
+				{
+					_DXMLSpyControlPlaceHolderEvents_SinkHelper eventSink = (_DXMLSpyControlPlaceHolderEvents_SinkHelper)(m_aEventSinkHelpers[index]);
+					if (eventSink.m_OnModifiedFlagChangedDelegate != null && eventSink.m_OnModifiedFlagChangedDelegate.Equals (handler)) 
+					{
+						m_aEventSinkHelpers.RemoveAt(index);
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+						if (count == 1)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+						break;
+					}
+				}
+			}
+		}
+
+		public _DXMLSpyControlPlaceHolderEvents_EventProvider(object objectWithEvents)
+		{
+			// Assume that the parameter is a supported container.
+			m_ConnectionPointContainer = (IConnectionPointContainer)objectWithEvents;
+		}
+
+		public void Dispose()
+		{
+			GC.SuppressFinalize(this);
+		}
+	}
+}
