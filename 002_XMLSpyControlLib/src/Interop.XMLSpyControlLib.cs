@@ -103,6 +103,30 @@ namespace XMLSpyControlLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int GetParent();
     }
+
+    /// <summary>
+    /// CoClass mapping so new ClsDalnezoVSCodeWindow() creates ClsDalnezoVSCodeWindowClass.
+    /// </summary>
+    [CoClass(typeof(ClsDalnezoVSCodeWindowClass)), Guid("5F8B0222-5E25-4A72-9842-CAAC5E1C4FE8")]
+    public interface ClsDalnezoVSCodeWindow : IDalnezoVsEditorHelper
+    {
+    }
+
+    /// <summary>
+    /// CoClass mapping so new ClsDalnezoVSFindTarget() creates ClsDalnezoVSFindTargetClass.
+    /// </summary>
+    [CoClass(typeof(ClsDalnezoVSFindTargetClass)), Guid("5F8B0222-5E25-4A72-9842-CAAC5E1C4FE8")]
+    public interface ClsDalnezoVSFindTarget : IDalnezoVsEditorHelper
+    {
+    }
+
+    /// <summary>
+    /// CoClass mapping so new ClsDalnezoVSPersistentObject() creates ClsDalnezoVSPersistentObjectClass.
+    /// </summary>
+    [CoClass(typeof(ClsDalnezoVSPersistentObjectClass)), Guid("5F8B0222-5E25-4A72-9842-CAAC5E1C4FE8")]
+    public interface ClsDalnezoVSPersistentObject : IDalnezoVsEditorHelper
+    {
+    }
 }
 namespace XMLSpyControlLib
 {

@@ -11,8 +11,23 @@ namespace XMLSpyControlLib
     [System.Runtime.InteropServices.GuidAttribute("1A6A8BE4-C8EE-4A89-84C3-0A5432C92E86")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface _DXMLSpyControlDocument
+    public interface _DXMLSpyControlDocument : IDalnezoDocumentBaseCtrl
     {
+        /// <summary>
+        /// Path, IsModified and ReadOnly come from IDalnezoDocumentBaseCtrl, with the same
+        /// DispIds; the members below are the document control's own.
+        /// </summary>
+        [DispId(1)]
+        IDocument9 Document { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(4)]
+        bool IsDBSource { [DispId(4)] get; }
+
+        [DispId(-504)]
+        short BorderStyle { [DispId(-504)] get; [DispId(-504)] [param: In] set; }
+
+        [DispId(-520)]
+        short Appearance { [DispId(-520)] get; [DispId(-520)] [param: In] set; }
         
         /// <summary>
         /// With PreserveSig each of these returns false on failure instead of throwing.
@@ -197,6 +212,49 @@ namespace XMLSpyControlLib
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void put_EnableDatabaseQuery([System.Runtime.InteropServices.In()] bool bEnableDatabaseQuery);
+
+        [System.Runtime.InteropServices.DispIdAttribute(1005)]
+        public virtual extern string Path { [System.Runtime.InteropServices.DispIdAttribute(1005)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1006)]
+        public virtual extern bool IsModified { [System.Runtime.InteropServices.DispIdAttribute(1006)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1007)]
+        public virtual extern bool ReadOnly { [System.Runtime.InteropServices.DispIdAttribute(1007)] get; [System.Runtime.InteropServices.DispIdAttribute(1007)] [param: In] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1008)]
+        public virtual extern bool OpenAsNew { [System.Runtime.InteropServices.DispIdAttribute(1008)] [param: In] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1009)]
+        public virtual extern string DefaultFileExt { [System.Runtime.InteropServices.DispIdAttribute(1009)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern IDocument9 Document { [System.Runtime.InteropServices.DispIdAttribute(1)] [return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.InteropServices.DispIdAttribute(1)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern bool IsDBSource { [System.Runtime.InteropServices.DispIdAttribute(4)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(-504)]
+        public virtual extern short BorderStyle { [System.Runtime.InteropServices.DispIdAttribute(-504)] get; [System.Runtime.InteropServices.DispIdAttribute(-504)] [param: In] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(-520)]
+        public virtual extern short Appearance { [System.Runtime.InteropServices.DispIdAttribute(-520)] get; [System.Runtime.InteropServices.DispIdAttribute(-520)] [param: In] set; }
+
+        public virtual extern event _DXMLSpyControlDocumentEvents_OnOpenedEventHandler OnOpened;
+
+        public virtual extern event _DXMLSpyControlDocumentEvents_OnClosedEventHandler OnClosed;
+
+        public virtual extern event _DXMLSpyControlDocumentEvents_OnModifiedFlagChangedEventHandler OnModifiedFlagChanged;
+
+        public virtual extern event _DXMLSpyControlDocumentEvents_OnFileChangedAlertEventHandler OnFileChangedAlert;
+
+        public virtual extern event _DXMLSpyControlDocumentEvents_OnContextChangedEventHandler OnContextChanged;
+
+        public virtual extern event _DXMLSpyControlDocumentEvents_OnActivateEventHandler OnActivate;
+
+        public virtual extern event _DXMLSpyControlDocumentEvents_OnSetEditorTitleEventHandler OnSetEditorTitle;
+
+        public virtual extern event _DXMLSpyControlDocumentEvents_OnDocumentSaveAsEventHandler OnDocumentSaveAs;
     }
 
     /// <summary>
@@ -239,4 +297,29 @@ namespace XMLSpyControlLib
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DXMLSpyControlDocumentEvents_OnDocumentSaveAsEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_strNewContextName);
+
+    /// <summary>
+    /// Subscribing through this interface to a document control that is a COM object makes the
+    /// runtime create the provider named here, which advises a sink helper for each handler.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DXMLSpyControlDocumentEvents), typeof(_DXMLSpyControlDocumentEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DXMLSpyControlDocumentEvents_Event
+    {
+        event _DXMLSpyControlDocumentEvents_OnOpenedEventHandler OnOpened;
+
+        event _DXMLSpyControlDocumentEvents_OnClosedEventHandler OnClosed;
+
+        event _DXMLSpyControlDocumentEvents_OnModifiedFlagChangedEventHandler OnModifiedFlagChanged;
+
+        event _DXMLSpyControlDocumentEvents_OnFileChangedAlertEventHandler OnFileChangedAlert;
+
+        event _DXMLSpyControlDocumentEvents_OnContextChangedEventHandler OnContextChanged;
+
+        event _DXMLSpyControlDocumentEvents_OnActivateEventHandler OnActivate;
+
+        event _DXMLSpyControlDocumentEvents_OnSetEditorTitleEventHandler OnSetEditorTitle;
+
+        event _DXMLSpyControlDocumentEvents_OnDocumentSaveAsEventHandler OnDocumentSaveAs;
+    }
 }

@@ -48,4 +48,51 @@ namespace XMLSpyControlLib
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DXMLSpyControlEvents_OnIsActiveEditorEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_strFilePath, out bool o_bIsActiveEditor);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXMLSpyControlEvents_OnUpdateCmdUIEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXMLSpyControlEvents_OnLicenseProblemEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_strLicenseProblemText);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler([System.Runtime.InteropServices.In()] int pToolWnd);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXMLSpyControlEvents_OnValidationWindowUpdatedEventHandler();
+
+    /// <summary>
+    /// Subscribing through this interface to a control that is a COM object makes the runtime
+    /// create the provider named here, which advises a sink helper for each handler.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DXMLSpyControlEvents), typeof(_DXMLSpyControlEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DXMLSpyControlEvents_Event
+    {
+        event _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler OnOpenedOrFocused;
+
+        event _DXMLSpyControlEvents_OnFileChangedAlertEventHandler OnFileChangedAlert;
+
+        event _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler OnCloseEditingWindow;
+
+        event _DXMLSpyControlEvents_OnUpdateCmdUIEventHandler OnUpdateCmdUI;
+
+        event _DXMLSpyControlEvents_OnContextChangedEventHandler OnContextChanged;
+
+        event _DXMLSpyControlEvents_OnLicenseProblemEventHandler OnLicenseProblem;
+
+        event _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler OnToolWindowUpdated;
+
+        event _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler OnGetPluginManagerControl;
+
+        event _DXMLSpyControlEvents_OnGetLastActiveEditorEventHandler OnGetLastActiveEditor;
+
+        event _DXMLSpyControlEvents_OnIsActiveEditorEventHandler OnIsActiveEditor;
+
+        event _DXMLSpyControlEvents_OnClosedAllEventHandler OnClosedAll;
+
+        event _DXMLSpyControlEvents_OnDocumentOpenedEventHandler OnDocumentOpened;
+
+        event _DXMLSpyControlEvents_OnValidationWindowUpdatedEventHandler OnValidationWindowUpdated;
+    }
 }

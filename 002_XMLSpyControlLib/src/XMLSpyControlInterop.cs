@@ -12,8 +12,20 @@ namespace XMLSpyControlLib
     [System.Runtime.InteropServices.GuidAttribute("F2AB9263-6EAB-4985-B88D-C2F8D4D6CD78")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface _DXMLSpyControl
+    public interface _DXMLSpyControl : IDalnezoMultiDocBaseCtrl
     {
+        /// <summary>
+        /// The members below are the control's own; the integration level, the command tree and
+        /// the 1001 to 1009 methods come from IDalnezoMultiDocBaseCtrl, with the same DispIds.
+        /// </summary>
+        [DispId(1)]
+        IApplication6 Application { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(-504)]
+        short BorderStyle { [DispId(-504)] get; [DispId(-504)] [param: In] set; }
+
+        [DispId(-520)]
+        short Appearance { [DispId(-520)] get; [DispId(-520)] [param: In] set; }
         
         /// <summary>
         /// PreserveSig keeps the declared return as the raw result instead of turning a failure

@@ -779,5 +779,75 @@ namespace XMLSpyControlLib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern XMLSpyCommands get_CommandsStructure();
+
+        [System.Runtime.InteropServices.DispIdAttribute(1000)]
+        public virtual extern ICActiveXIntegrationLevel IntegrationLevel { [System.Runtime.InteropServices.DispIdAttribute(1000)] get; [System.Runtime.InteropServices.DispIdAttribute(1000)] [param: System.Runtime.InteropServices.In()] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1003)]
+        public virtual extern XMLSpyCommand MainMenu { [System.Runtime.InteropServices.DispIdAttribute(1003)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1004)]
+        public virtual extern XMLSpyCommands CommandList { [System.Runtime.InteropServices.DispIdAttribute(1004)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1005)]
+        public virtual extern XMLSpyCommands Toolbars { [System.Runtime.InteropServices.DispIdAttribute(1005)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1006)]
+        public virtual extern bool EnableUserPrompts { [System.Runtime.InteropServices.DispIdAttribute(1006)] get; [System.Runtime.InteropServices.DispIdAttribute(1006)] [param: System.Runtime.InteropServices.In()] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1010)]
+        public virtual extern int NumberOfGlobalResourceConfigurations { [System.Runtime.InteropServices.DispIdAttribute(1010)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1011)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string GetGlobalResourceConfigurationName([System.Runtime.InteropServices.In()] int i_nIndex);
+
+        [System.Runtime.InteropServices.DispIdAttribute(1012)]
+        public virtual extern string ActiveGlobalResourceConfiguration { [System.Runtime.InteropServices.DispIdAttribute(1012)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispIdAttribute(1012)] [param: System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern IApplication6 Application { [System.Runtime.InteropServices.DispIdAttribute(1)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; [System.Runtime.InteropServices.DispIdAttribute(1)] [param: System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(-504)]
+        public virtual extern short BorderStyle { [System.Runtime.InteropServices.DispIdAttribute(-504)] get; [System.Runtime.InteropServices.DispIdAttribute(-504)] [param: System.Runtime.InteropServices.In()] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(-520)]
+        public virtual extern short Appearance { [System.Runtime.InteropServices.DispIdAttribute(-520)] get; [System.Runtime.InteropServices.DispIdAttribute(-520)] [param: System.Runtime.InteropServices.In()] set; }
+
+        public virtual extern event _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler OnOpenedOrFocused;
+
+        public virtual extern event _DXMLSpyControlEvents_OnFileChangedAlertEventHandler OnFileChangedAlert;
+
+        public virtual extern event _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler OnCloseEditingWindow;
+
+        public virtual extern event _DXMLSpyControlEvents_OnUpdateCmdUIEventHandler OnUpdateCmdUI;
+
+        public virtual extern event _DXMLSpyControlEvents_OnContextChangedEventHandler OnContextChanged;
+
+        public virtual extern event _DXMLSpyControlEvents_OnLicenseProblemEventHandler OnLicenseProblem;
+
+        public virtual extern event _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler OnToolWindowUpdated;
+
+        public virtual extern event _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler OnGetPluginManagerControl;
+
+        public virtual extern event _DXMLSpyControlEvents_OnGetLastActiveEditorEventHandler OnGetLastActiveEditor;
+
+        public virtual extern event _DXMLSpyControlEvents_OnIsActiveEditorEventHandler OnIsActiveEditor;
+
+        public virtual extern event _DXMLSpyControlEvents_OnClosedAllEventHandler OnClosedAll;
+
+        public virtual extern event _DXMLSpyControlEvents_OnDocumentOpenedEventHandler OnDocumentOpened;
+
+        public virtual extern event _DXMLSpyControlEvents_OnValidationWindowUpdatedEventHandler OnValidationWindowUpdated;
+    }
+
+    /// <summary>
+    /// CoClass mapping so new XMLSpyControl() creates XMLSpyControlClass.
+    /// </summary>
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(XMLSpyControlClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F2AB9263-6EAB-4985-B88D-C2F8D4D6CD78")]
+    public interface XMLSpyControl : _DXMLSpyControl
+    {
     }
 }

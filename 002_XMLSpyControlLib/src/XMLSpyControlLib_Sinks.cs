@@ -107,25 +107,31 @@ namespace XMLSpyControlLib
             }
         }
 
-        public void OnFileChangedAlert(string fileName, ref bool handled)
+        public void OnFileChangedAlert(string fileName, out bool handled)
         {
             _DXMLSpyControlEvents_OnFileChangedAlertEventHandler onFileChangedAlertDelegate = this.m_OnFileChangedAlertDelegate;
             if (onFileChangedAlertDelegate != null)
             {
-                // The COM caller passes handled by reference, but the handler takes it as out.
-                // When a handler is set, it must assign a value, which replaces whatever the
-                // caller passed in. When no handler is set, the caller's value comes back
-                // unchanged.
+                // handled is out, as in _DXMLSpyControlEvents: the handler assigns the value that
+                // the control reads back. When no handler is set, the control gets false.
                 onFileChangedAlertDelegate(fileName, out handled);
+            }
+            else
+            {
+                handled = false;
             }
         }
 
-        public void OnCloseEditingWindow(string fileName, ref bool handled)
+        public void OnCloseEditingWindow(string fileName, out bool handled)
         {
             _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler onCloseEditingWindowDelegate = this.m_OnCloseEditingWindowDelegate;
             if (onCloseEditingWindowDelegate != null)
             {
                 onCloseEditingWindowDelegate(fileName, out handled);
+            }
+            else
+            {
+                handled = false;
             }
         }
 
@@ -165,14 +171,18 @@ namespace XMLSpyControlLib
             }
         }
 
-        public void OnGetPluginManagerControl(string name, ref int control)
+        public void OnGetPluginManagerControl(string name, out int control)
         {
             _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler onGetPluginManagerControlDelegate = this.m_OnGetPluginManagerControlDelegate;
             if (onGetPluginManagerControlDelegate != null)
             {
-                // The handler must assign control through out, so the caller's incoming value is
-                // overwritten. Without a handler, control keeps the value the caller passed.
+                // The handler must assign control through out. Without a handler, the control
+                // gets 0.
                 onGetPluginManagerControlDelegate(name, out control);
+            }
+            else
+            {
+                control = 0;
             }
         }
 
@@ -185,25 +195,33 @@ namespace XMLSpyControlLib
             }
         }
 
-        public void OnIsActiveEditor(string fileName, ref bool isActive)
+        public void OnIsActiveEditor(string fileName, out bool isActive)
         {
             _DXMLSpyControlEvents_OnIsActiveEditorEventHandler onIsActiveEditorDelegate = this.m_OnIsActiveEditorDelegate;
             if (onIsActiveEditorDelegate != null)
             {
-                // The handler must assign isActive through out, which replaces the caller's value.
-                // Without a handler, isActive returns as the caller sent it.
+                // The handler must assign isActive through out. Without a handler, the control
+                // gets false.
                 onIsActiveEditorDelegate(fileName, out isActive);
+            }
+            else
+            {
+                isActive = false;
             }
         }
 
-        public void OnClosedAll(string fileName, ref bool handled)
+        public void OnClosedAll(string fileName, out bool handled)
         {
             _DXMLSpyControlEvents_OnClosedAllEventHandler onClosedAllDelegate = this.m_OnClosedAllDelegate;
             if (onClosedAllDelegate != null)
             {
-                // As in the other handled events, a set handler always overwrites handled, and a
-                // missing handler leaves it as passed.
+                // As in the other handled events, a set handler assigns handled, and a missing
+                // handler leaves it false.
                 onClosedAllDelegate(fileName, out handled);
+            }
+            else
+            {
+                handled = false;
             }
         }
 

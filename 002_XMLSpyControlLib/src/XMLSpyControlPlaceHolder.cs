@@ -45,8 +45,15 @@ namespace XMLSpyControlLib
     [System.Runtime.InteropServices.GuidAttribute("BE815061-DE61-4E30-A91C-54F691A98DF5")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
-    public interface _DXMLSpyControlPlaceHolder
+    public interface _DXMLSpyControlPlaceHolder : IDalnezoPlaceholderBaseCtrl
     {     
+        /// <summary>
+        /// PlaceholderWindowID and Label come from IDalnezoPlaceholderBaseCtrl, with the same
+        /// DispIds.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        ISpyProject3 Project { [System.Runtime.InteropServices.DispIdAttribute(2)] [return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.InteropServices.DispIdAttribute(2)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
         /// <summary>
         /// No PreserveSig here, so a failure HRESULT surfaces as an exception while the bool
         /// carries the success value.
@@ -59,13 +66,39 @@ namespace XMLSpyControlLib
     }
 
     /// <summary>
-    /// Empty event interface; it exists so the coclass below can name a source interface.
+    /// Events raised by a placeholder; the coclass below names it as its source interface.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("E9D91913-BDDD-4F66-99D3-D2B45AE6B342")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DXMLSpyControlPlaceHolderEvents
     {
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1000)]
+        void OnSetLabel([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_strNewLabel);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1001)]
+        void OnModifiedFlagChanged([System.Runtime.InteropServices.InAttribute()] bool i_bIsModified);
+    }
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXMLSpyControlPlaceHolderEvents_OnSetLabelEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_strNewLabel);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DXMLSpyControlPlaceHolderEvents_OnModifiedFlagChangedEventHandler([System.Runtime.InteropServices.InAttribute()] bool i_bIsModified);
+
+    /// <summary>
+    /// Subscribing through this interface to a placeholder that is a COM object makes the runtime
+    /// create the provider named here, which advises a sink helper for each handler.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DXMLSpyControlPlaceHolderEvents), typeof(_DXMLSpyControlPlaceHolderEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DXMLSpyControlPlaceHolderEvents_Event
+    {
+        event _DXMLSpyControlPlaceHolderEvents_OnSetLabelEventHandler OnSetLabel;
+
+        event _DXMLSpyControlPlaceHolderEvents_OnModifiedFlagChangedEventHandler OnModifiedFlagChanged;
     }
 
     /// <summary>
@@ -114,6 +147,23 @@ namespace XMLSpyControlLib
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern System.Guid get_GUID();    
+
+        [System.Runtime.InteropServices.DispIdAttribute(1000)]
+        public virtual extern int PlaceholderWindowID { [System.Runtime.InteropServices.DispIdAttribute(1000)] get; [System.Runtime.InteropServices.DispIdAttribute(1000)] [param: In] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1001)]
+        public virtual extern string Label { [System.Runtime.InteropServices.DispIdAttribute(1001)] [return: MarshalAs(UnmanagedType.BStr)] get; [System.Runtime.InteropServices.DispIdAttribute(1001)] [param: In] [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1002)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void SetAsActiveEditor();
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern ISpyProject3 Project { [System.Runtime.InteropServices.DispIdAttribute(2)] [return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.InteropServices.DispIdAttribute(2)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        public virtual extern event _DXMLSpyControlPlaceHolderEvents_OnSetLabelEventHandler OnSetLabel;
+
+        public virtual extern event _DXMLSpyControlPlaceHolderEvents_OnModifiedFlagChangedEventHandler OnModifiedFlagChanged;
     }
 
     /// <summary>

@@ -524,6 +524,70 @@ public _DXMLSpyControlDocumentEvents_EventProvider(Object obj)
 {
     m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(obj));
 }
+event _DXMLSpyControlDocumentEvents_OnOpenedEventHandler _DXMLSpyControlDocumentEvents_Event.OnOpened
+{
+    add { add_OnOpened(value); }
+    remove { remove_OnOpened(value); }
+}
+event _DXMLSpyControlDocumentEvents_OnClosedEventHandler _DXMLSpyControlDocumentEvents_Event.OnClosed
+{
+    add { add_OnClosed(value); }
+    remove { remove_OnClosed(value); }
+}
+event _DXMLSpyControlDocumentEvents_OnModifiedFlagChangedEventHandler _DXMLSpyControlDocumentEvents_Event.OnModifiedFlagChanged
+{
+    add { add_OnModifiedFlagChanged(value); }
+    remove { remove_OnModifiedFlagChanged(value); }
+}
+event _DXMLSpyControlDocumentEvents_OnFileChangedAlertEventHandler _DXMLSpyControlDocumentEvents_Event.OnFileChangedAlert
+{
+    add { add_OnFileChangedAlert(value); }
+    remove { remove_OnFileChangedAlert(value); }
+}
+event _DXMLSpyControlDocumentEvents_OnContextChangedEventHandler _DXMLSpyControlDocumentEvents_Event.OnContextChanged
+{
+    add { add_OnContextChanged(value); }
+    remove { remove_OnContextChanged(value); }
+}
+event _DXMLSpyControlDocumentEvents_OnActivateEventHandler _DXMLSpyControlDocumentEvents_Event.OnActivate
+{
+    add { add_OnActivate(value); }
+    remove { remove_OnActivate(value); }
+}
+event _DXMLSpyControlDocumentEvents_OnSetEditorTitleEventHandler _DXMLSpyControlDocumentEvents_Event.OnSetEditorTitle
+{
+    add { add_OnSetEditorTitle(value); }
+    remove { remove_OnSetEditorTitle(value); }
+}
+event _DXMLSpyControlDocumentEvents_OnDocumentSaveAsEventHandler _DXMLSpyControlDocumentEvents_Event.OnDocumentSaveAs
+{
+    add { add_OnDocumentSaveAs(value); }
+    remove { remove_OnDocumentSaveAs(value); }
+}
+/// <summary>
+/// What Dispose runs: unadvises every sink still in the list and releases the connection
+/// point, once. Like a finalizer, it lets no exception out.
+/// </summary>
+private void Finalize()
+{
+    lock(this)
+    {
+        try
+        {
+            if (m_ConnectionPoint == null) return;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = m_ConnectionPoint;
+            ArrayList helpers = m_aEventSinkHelpers;
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+            foreach (_DXMLSpyControlDocumentEvents_SinkHelper helper in helpers)
+                connectionPoint.Unadvise(helper.m_dwCookie);
+            Marshal.ReleaseComObject(connectionPoint);
+        }
+        catch (Exception)
+        {
+        }
+    }
+}
 public void Dispose()
 {
     Finalize();

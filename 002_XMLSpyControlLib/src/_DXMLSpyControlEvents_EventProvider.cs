@@ -622,6 +622,95 @@ namespace XMLSpyControlLib
 		{
 			m_ConnectionPointContainer = (IConnectionPointContainer) container;
 		}
+		event _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler _DXMLSpyControlEvents_Event.OnOpenedOrFocused
+		{
+			add { add_OnOpenedOrFocused(value); }
+			remove { remove_OnOpenedOrFocused(value); }
+		}
+		event _DXMLSpyControlEvents_OnFileChangedAlertEventHandler _DXMLSpyControlEvents_Event.OnFileChangedAlert
+		{
+			add { add_OnFileChangedAlert(value); }
+			remove { remove_OnFileChangedAlert(value); }
+		}
+		event _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler _DXMLSpyControlEvents_Event.OnCloseEditingWindow
+		{
+			add { add_OnCloseEditingWindow(value); }
+			remove { remove_OnCloseEditingWindow(value); }
+		}
+		event _DXMLSpyControlEvents_OnUpdateCmdUIEventHandler _DXMLSpyControlEvents_Event.OnUpdateCmdUI
+		{
+			add { add_OnUpdateCmdUI(value); }
+			remove { remove_OnUpdateCmdUI(value); }
+		}
+		event _DXMLSpyControlEvents_OnContextChangedEventHandler _DXMLSpyControlEvents_Event.OnContextChanged
+		{
+			add { add_OnContextChanged(value); }
+			remove { remove_OnContextChanged(value); }
+		}
+		event _DXMLSpyControlEvents_OnLicenseProblemEventHandler _DXMLSpyControlEvents_Event.OnLicenseProblem
+		{
+			add { add_OnLicenseProblem(value); }
+			remove { remove_OnLicenseProblem(value); }
+		}
+		event _DXMLSpyControlEvents_OnToolWindowUpdatedEventHandler _DXMLSpyControlEvents_Event.OnToolWindowUpdated
+		{
+			add { add_OnToolWindowUpdated(value); }
+			remove { remove_OnToolWindowUpdated(value); }
+		}
+		event _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler _DXMLSpyControlEvents_Event.OnGetPluginManagerControl
+		{
+			add { add_OnGetPluginManagerControl(value); }
+			remove { remove_OnGetPluginManagerControl(value); }
+		}
+		event _DXMLSpyControlEvents_OnGetLastActiveEditorEventHandler _DXMLSpyControlEvents_Event.OnGetLastActiveEditor
+		{
+			add { add_OnGetLastActiveEditor(value); }
+			remove { remove_OnGetLastActiveEditor(value); }
+		}
+		event _DXMLSpyControlEvents_OnIsActiveEditorEventHandler _DXMLSpyControlEvents_Event.OnIsActiveEditor
+		{
+			add { add_OnIsActiveEditor(value); }
+			remove { remove_OnIsActiveEditor(value); }
+		}
+		event _DXMLSpyControlEvents_OnClosedAllEventHandler _DXMLSpyControlEvents_Event.OnClosedAll
+		{
+			add { add_OnClosedAll(value); }
+			remove { remove_OnClosedAll(value); }
+		}
+		event _DXMLSpyControlEvents_OnDocumentOpenedEventHandler _DXMLSpyControlEvents_Event.OnDocumentOpened
+		{
+			add { add_OnDocumentOpened(value); }
+			remove { remove_OnDocumentOpened(value); }
+		}
+		event _DXMLSpyControlEvents_OnValidationWindowUpdatedEventHandler _DXMLSpyControlEvents_Event.OnValidationWindowUpdated
+		{
+			add { add_OnValidationWindowUpdated(value); }
+			remove { remove_OnValidationWindowUpdated(value); }
+		}
+		/// <summary>
+		/// What Dispose runs: unadvises every sink still in the list and releases the connection
+		/// point, once. Like a finalizer, it lets no exception out.
+		/// </summary>
+		private void Finalize()
+		{
+			lock(this)
+			{
+				try
+				{
+					if (m_ConnectionPoint == null) return;
+					IConnectionPoint connectionPoint = m_ConnectionPoint;
+					ArrayList helpers = m_aEventSinkHelpers;
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+					foreach (_DXMLSpyControlEvents_SinkHelper helper in helpers)
+						connectionPoint.Unadvise(helper.m_dwCookie);
+					Marshal.ReleaseComObject(connectionPoint);
+				}
+				catch (Exception)
+				{
+				}
+			}
+		}
 		public void Dispose()
 		{
 			// The finalizer runs here on purpose. SuppressFinalize afterwards stops the runtime

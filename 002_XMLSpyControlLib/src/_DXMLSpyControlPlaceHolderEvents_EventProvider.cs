@@ -115,6 +115,16 @@ namespace XMLSpyControlLib
 			m_ConnectionPointContainer = (IConnectionPointContainer)objectWithEvents;
 		}
 
+		event _DXMLSpyControlPlaceHolderEvents_OnSetLabelEventHandler _DXMLSpyControlPlaceHolderEvents_Event.OnSetLabel
+		{
+			add { add_OnSetLabel(value); }
+			remove { remove_OnSetLabel(value); }
+		}
+		event _DXMLSpyControlPlaceHolderEvents_OnModifiedFlagChangedEventHandler _DXMLSpyControlPlaceHolderEvents_Event.OnModifiedFlagChanged
+		{
+			add { add_OnModifiedFlagChanged(value); }
+			remove { remove_OnModifiedFlagChanged(value); }
+		}
 		public void Dispose()
 		{
 			GC.SuppressFinalize(this);
