@@ -713,8 +713,8 @@ namespace XMLSpyControlLib
 		}
 		public void Dispose()
 		{
-			// The finalizer runs here on purpose. SuppressFinalize afterwards stops the runtime
-			// from calling it a second time.
+			// Finalize unadvises every sink still advised and releases the connection point.
+			// SuppressFinalize afterwards tells the runtime that nothing is left to clean up.
 			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
