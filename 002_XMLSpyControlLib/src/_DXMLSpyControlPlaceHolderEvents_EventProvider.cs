@@ -128,6 +128,27 @@ namespace XMLSpyControlLib
 		}
 		public void Dispose()
 		{
+			// Unadvises every sink still advised and releases the connection point, once; like a
+			// finalizer, it lets no exception out.
+			lock(this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						IConnectionPoint connectionPoint = m_ConnectionPoint;
+						ArrayList helpers = m_aEventSinkHelpers;
+						m_ConnectionPoint = null;
+						m_aEventSinkHelpers = null;
+						foreach (_DXMLSpyControlPlaceHolderEvents_SinkHelper helper in helpers)
+							connectionPoint.Unadvise(helper.m_dwCookie);
+						Marshal.ReleaseComObject(connectionPoint);
+					}
+				}
+				catch (Exception)
+				{
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -126,7 +126,7 @@ namespace AxXMLSpyControlLib.Tests
         }
 
         [Fact]
-        public void DisposeUnadvisesEverySinkOfTheMainAndTheDocumentProvider()
+        public void DisposeUnadvisesEverySinkOfEachProvider()
         {
             XMLSpyControlStub main = new XMLSpyControlStub();
             _DXMLSpyControlEvents_Event mainEvents = Provider<_DXMLSpyControlEvents_Event>(main);
@@ -135,14 +135,20 @@ namespace AxXMLSpyControlLib.Tests
             XMLSpyControlDocumentStub document = new XMLSpyControlDocumentStub();
             _DXMLSpyControlDocumentEvents_Event documentEvents = Provider<_DXMLSpyControlDocumentEvents_Event>(document);
             documentEvents.OnOpened += () => { };
+            XMLSpyControlPlaceHolderStub placeHolder = new XMLSpyControlPlaceHolderStub();
+            _DXMLSpyControlPlaceHolderEvents_Event placeHolderEvents = Provider<_DXMLSpyControlPlaceHolderEvents_Event>(placeHolder);
+            placeHolderEvents.OnSetLabel += label => { };
+            placeHolderEvents.OnModifiedFlagChanged += modified => { };
             Assert.Equal(2, main.AdvisedSinks);
 
             ((IDisposable)mainEvents).Dispose();
             ((IDisposable)documentEvents).Dispose();
+            ((IDisposable)placeHolderEvents).Dispose();
             ((IDisposable)mainEvents).Dispose();
 
             Assert.Equal(0, main.AdvisedSinks);
             Assert.Equal(0, document.AdvisedSinks);
+            Assert.Equal(0, placeHolder.AdvisedSinks);
         }
     }
 }
