@@ -227,8 +227,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("ShowHelpFile",AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue=ocx.ShowHelpFile( i_strHelpFilePath);
-            return returnValue;
+            return ocx.ShowHelpFile(i_strHelpFilePath);
 	    }
         public virtual string GetDynamicCommandText(string commandName)
 	    {
@@ -236,8 +235,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDynamicCommandText",AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue=ocx.GetDynamicCommandText(commandName);
-            return returnValue;
+            return ocx.GetDynamicCommandText(commandName);
 	    }
         /// <summary>
         /// bstrCmdText is assigned by the control through the out parameter. The bool result is
@@ -249,8 +247,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCommandTextForDynamicMenu",AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue=ocx.GetCommandTextForDynamicMenu( cmdID,out bstrCmdText);
-            return returnValue;
+            return ocx.GetCommandTextForDynamicMenu(cmdID, out bstrCmdText);
 	    }
         public virtual void SetLastActiveEditor(string bstrFileName)
 	    {
@@ -266,8 +263,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("Open",AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue=ocx.Open( i_bstrFileName);
-            return returnValue;
+            return ocx.Open(i_bstrFileName);
 	    }
         /// <summary>
         /// Passes the command id and the control's bool result through unchanged.
@@ -278,8 +274,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("Exec",AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue=ocx.Exec( nCmdID);
-            return returnValue;
+            return ocx.Exec(nCmdID);
 	    }
         /// <summary>
         /// The int status is returned exactly as the control reports it, with no translation.
@@ -290,8 +285,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("QueryStatus",AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue=ocx.QueryStatus( nCmdID);
-            return returnValue;
+            return ocx.QueryStatus(nCmdID);
 	    }
         /// <summary>
         /// The result is returned as a plain object, so callers must cast it to whatever the
@@ -303,8 +297,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenViaContainer",AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Object returnValue=ocx.OpenViaContainer( i_bstrFileName);
-            return returnValue;
+            return ocx.OpenViaContainer(i_bstrFileName);
 	    }
 
         /// <summary>

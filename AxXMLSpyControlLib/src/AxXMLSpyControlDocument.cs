@@ -335,8 +335,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("New", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.New();
-            return result;
+            return this.ocx.New();
         }
         
         /// <summary>
@@ -349,8 +348,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("Open", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.Open(i_strFileName);
-            return result;
+            return this.ocx.Open(i_strFileName);
         }
         
         public virtual bool Reload()
@@ -359,8 +357,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("Reload", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.Reload();
-            return result;
+            return this.ocx.Reload();
         }
         
         public virtual bool Save()
@@ -369,8 +366,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("Save", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.Save();
-            return result;
+            return this.ocx.Save();
         }
         
         public virtual bool SaveAs(string i_strFileName)
@@ -379,8 +375,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("SaveAs", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SaveAs(i_strFileName);
-            return result;
+            return this.ocx.SaveAs(i_strFileName);
         }
         
         /// <summary>
@@ -392,8 +387,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("Exec", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.Exec(nCmdID);
-            return result;
+            return this.ocx.Exec(nCmdID);
         }
         
         /// <summary>
@@ -405,8 +399,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("QueryStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.QueryStatus(nCmdID);
-            return result;
+            return this.ocx.QueryStatus(nCmdID);
         }
         
         /// <summary>

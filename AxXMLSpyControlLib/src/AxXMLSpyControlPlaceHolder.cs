@@ -159,8 +159,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenProject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.OpenProject(i_bstrFileName);
-            return result;
+            return this.ocx.OpenProject(i_bstrFileName);
         }
         
         public virtual bool CloseProject()
@@ -169,8 +168,7 @@ namespace AxXMLSpyControlLib
             {
                 throw new AxHost.InvalidActiveXStateException("CloseProject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.CloseProject();
-            return result;
+            return this.ocx.CloseProject();
         }
         
         /// <summary>
