@@ -21,12 +21,10 @@ private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoi
 /// </summary>
 private void Init()
 {
-    System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
     // The interface ID passed to FindConnectionPoint names the outgoing event interface that the
     // sink helpers implement.
-    Guid tmpGUID = (new System.Guid("{3EBB1C9C-156A-4905-8A6C-FE90D3EF2E8E}"));
-    m_ConnectionPointContainer.FindConnectionPoint(ref(tmpGUID), out(pCP));
-    m_ConnectionPoint = pCP;
+    Guid riid = new Guid("{3EBB1C9C-156A-4905-8A6C-FE90D3EF2E8E}");
+    m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
     m_aEventSinkHelpers = new ArrayList();
 }
 /// <summary>
@@ -37,8 +35,7 @@ public void add_OnOpened(_DXMLSpyControlDocumentEvents_OnOpenedEventHandler hand
 {
     // The lock serialises adds and removes. Without it, two first subscribers could both run Init,
     // and the list could change while a remove walks it.
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         // The connection point is null before the first add and again after the last remove, so
         // subscribing after everyone left reconnects.
@@ -47,10 +44,10 @@ public void add_OnOpened(_DXMLSpyControlDocumentEvents_OnOpenedEventHandler hand
             Init();
         }
         _DXMLSpyControlDocumentEvents_SinkHelper helper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-        int cookie = 0;
+        int cookie;
         // The helper goes into the list only after Advise succeeds. A failed Advise leaves no
         // entry that a later remove would try to Unadvise.
-        m_ConnectionPoint.Advise(helper, out(cookie));
+        m_ConnectionPoint.Advise(helper, out cookie);
         // The cookie is kept on the helper because Unadvise needs exactly this value to cut this
         // one connection.
         helper.m_dwCookie = cookie;
@@ -58,10 +55,6 @@ public void add_OnOpened(_DXMLSpyControlDocumentEvents_OnOpenedEventHandler hand
         // null, which is why remove checks for null before Equals.
         helper.m_OnOpenedDelegate = handler;
         m_aEventSinkHelpers.Add(helper);
-    }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
     }
 }
 /// <summary>
@@ -71,8 +64,7 @@ public void add_OnOpened(_DXMLSpyControlDocumentEvents_OnOpenedEventHandler hand
 /// </summary>
 public void remove_OnOpened(_DXMLSpyControlDocumentEvents_OnOpenedEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_aEventSinkHelpers != null)
         {
@@ -93,7 +85,7 @@ public void remove_OnOpened(_DXMLSpyControlDocumentEvents_OnOpenedEventHandler h
                     {
                         // Drops the runtime callable wrapper's reference so the control is not
                         // kept holding the connection point.
-                        Marshal.ReleaseComObject((m_ConnectionPoint));
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
                         // Both fields go back to null together, so the next add runs Init again
                         // and the null check at the top of remove skips work.
                         m_ConnectionPoint = null;
@@ -104,33 +96,24 @@ public void remove_OnOpened(_DXMLSpyControlDocumentEvents_OnOpenedEventHandler h
             }
         }
     }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
-    }
 }
 /// <summary>
 /// Same pattern as add_OnOpened. Only the delegate field set on the helper differs.
 /// </summary>
 public void add_OnClosed(_DXMLSpyControlDocumentEvents_OnClosedEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_ConnectionPoint == null)
         {
             Init();
         }
         _DXMLSpyControlDocumentEvents_SinkHelper helper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(helper, out(cookie));
+        int cookie;
+        m_ConnectionPoint.Advise(helper, out cookie);
         helper.m_dwCookie = cookie;
         helper.m_OnClosedDelegate = handler;
         m_aEventSinkHelpers.Add(helper);
-    }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
     }
 }
 /// <summary>
@@ -138,8 +121,7 @@ public void add_OnClosed(_DXMLSpyControlDocumentEvents_OnClosedEventHandler hand
 /// </summary>
 public void remove_OnClosed(_DXMLSpyControlDocumentEvents_OnClosedEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_aEventSinkHelpers != null)
         {
@@ -153,7 +135,7 @@ public void remove_OnClosed(_DXMLSpyControlDocumentEvents_OnClosedEventHandler h
                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     if (count == 1)
                     {
-                        Marshal.ReleaseComObject((m_ConnectionPoint));
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                     }
@@ -162,33 +144,24 @@ public void remove_OnClosed(_DXMLSpyControlDocumentEvents_OnClosedEventHandler h
             }
         }
     }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
-    }
 }
 /// <summary>
 /// Same pattern as add_OnOpened, for the modified-flag event.
 /// </summary>
 public void add_OnModifiedFlagChanged(_DXMLSpyControlDocumentEvents_OnModifiedFlagChangedEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_ConnectionPoint == null)
         {
             Init();
         }
         _DXMLSpyControlDocumentEvents_SinkHelper helper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(helper, out(cookie));
+        int cookie;
+        m_ConnectionPoint.Advise(helper, out cookie);
         helper.m_dwCookie = cookie;
         helper.m_OnModifiedFlagChangedDelegate = handler;
         m_aEventSinkHelpers.Add(helper);
-    }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
     }
 }
 /// <summary>
@@ -196,8 +169,7 @@ public void add_OnModifiedFlagChanged(_DXMLSpyControlDocumentEvents_OnModifiedFl
 /// </summary>
 public void remove_OnModifiedFlagChanged(_DXMLSpyControlDocumentEvents_OnModifiedFlagChangedEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_aEventSinkHelpers != null)
         {
@@ -211,7 +183,7 @@ public void remove_OnModifiedFlagChanged(_DXMLSpyControlDocumentEvents_OnModifie
                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     if (count == 1)
                     {
-                        Marshal.ReleaseComObject((m_ConnectionPoint));
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                     }
@@ -220,33 +192,24 @@ public void remove_OnModifiedFlagChanged(_DXMLSpyControlDocumentEvents_OnModifie
             }
         }
     }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
-    }
 }
 /// <summary>
 /// Same pattern as add_OnOpened, for the file-changed alert.
 /// </summary>
 public void add_OnFileChangedAlert(_DXMLSpyControlDocumentEvents_OnFileChangedAlertEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_ConnectionPoint == null)
         {
             Init();
         }
         _DXMLSpyControlDocumentEvents_SinkHelper helper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(helper, out(cookie));
+        int cookie;
+        m_ConnectionPoint.Advise(helper, out cookie);
         helper.m_dwCookie = cookie;
         helper.m_OnFileChangedAlertDelegate = handler;
         m_aEventSinkHelpers.Add(helper);
-    }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
     }
 }
 /// <summary>
@@ -254,8 +217,7 @@ public void add_OnFileChangedAlert(_DXMLSpyControlDocumentEvents_OnFileChangedAl
 /// </summary>
 public void remove_OnFileChangedAlert(_DXMLSpyControlDocumentEvents_OnFileChangedAlertEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_aEventSinkHelpers != null)
         {
@@ -269,7 +231,7 @@ public void remove_OnFileChangedAlert(_DXMLSpyControlDocumentEvents_OnFileChange
                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     if (count == 1)
                     {
-                        Marshal.ReleaseComObject((m_ConnectionPoint));
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                     }
@@ -278,33 +240,24 @@ public void remove_OnFileChangedAlert(_DXMLSpyControlDocumentEvents_OnFileChange
             }
         }
     }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
-    }
 }
 /// <summary>
 /// Same pattern as add_OnOpened, for context changes.
 /// </summary>
 public void add_OnContextChanged(_DXMLSpyControlDocumentEvents_OnContextChangedEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_ConnectionPoint == null)
         {
             Init();
         }
         _DXMLSpyControlDocumentEvents_SinkHelper helper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(helper, out(cookie));
+        int cookie;
+        m_ConnectionPoint.Advise(helper, out cookie);
         helper.m_dwCookie = cookie;
         helper.m_OnContextChangedDelegate = handler;
         m_aEventSinkHelpers.Add(helper);
-    }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
     }
 }
 /// <summary>
@@ -312,8 +265,7 @@ public void add_OnContextChanged(_DXMLSpyControlDocumentEvents_OnContextChangedE
 /// </summary>
 public void remove_OnContextChanged(_DXMLSpyControlDocumentEvents_OnContextChangedEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_aEventSinkHelpers != null)
         {
@@ -327,7 +279,7 @@ public void remove_OnContextChanged(_DXMLSpyControlDocumentEvents_OnContextChang
                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     if (count == 1)
                     {
-                        Marshal.ReleaseComObject((m_ConnectionPoint));
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                     }
@@ -336,33 +288,24 @@ public void remove_OnContextChanged(_DXMLSpyControlDocumentEvents_OnContextChang
             }
         }
     }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
-    }
 }
 /// <summary>
 /// Same pattern as add_OnOpened, for activation.
 /// </summary>
 public void add_OnActivate(_DXMLSpyControlDocumentEvents_OnActivateEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_ConnectionPoint == null)
         {
             Init();
         }
         _DXMLSpyControlDocumentEvents_SinkHelper helper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(helper, out(cookie));
+        int cookie;
+        m_ConnectionPoint.Advise(helper, out cookie);
         helper.m_dwCookie = cookie;
         helper.m_OnActivateDelegate = handler;
         m_aEventSinkHelpers.Add(helper);
-    }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
     }
 }
 /// <summary>
@@ -370,8 +313,7 @@ public void add_OnActivate(_DXMLSpyControlDocumentEvents_OnActivateEventHandler 
 /// </summary>
 public void remove_OnActivate(_DXMLSpyControlDocumentEvents_OnActivateEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_aEventSinkHelpers != null)
         {
@@ -385,7 +327,7 @@ public void remove_OnActivate(_DXMLSpyControlDocumentEvents_OnActivateEventHandl
                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     if (count == 1)
                     {
-                        Marshal.ReleaseComObject((m_ConnectionPoint));
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                     }
@@ -394,33 +336,24 @@ public void remove_OnActivate(_DXMLSpyControlDocumentEvents_OnActivateEventHandl
             }
         }
     }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
-    }
 }
 /// <summary>
 /// Same pattern as add_OnOpened, for editor title changes.
 /// </summary>
 public void add_OnSetEditorTitle(_DXMLSpyControlDocumentEvents_OnSetEditorTitleEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_ConnectionPoint == null)
         {
             Init();
         }
         _DXMLSpyControlDocumentEvents_SinkHelper helper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(helper, out(cookie));
+        int cookie;
+        m_ConnectionPoint.Advise(helper, out cookie);
         helper.m_dwCookie = cookie;
         helper.m_OnSetEditorTitleDelegate = handler;
         m_aEventSinkHelpers.Add(helper);
-    }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
     }
 }
 /// <summary>
@@ -428,8 +361,7 @@ public void add_OnSetEditorTitle(_DXMLSpyControlDocumentEvents_OnSetEditorTitleE
 /// </summary>
 public void remove_OnSetEditorTitle(_DXMLSpyControlDocumentEvents_OnSetEditorTitleEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_aEventSinkHelpers != null)
         {
@@ -443,7 +375,7 @@ public void remove_OnSetEditorTitle(_DXMLSpyControlDocumentEvents_OnSetEditorTit
                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     if (count == 1)
                     {
-                        Marshal.ReleaseComObject((m_ConnectionPoint));
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                     }
@@ -452,33 +384,24 @@ public void remove_OnSetEditorTitle(_DXMLSpyControlDocumentEvents_OnSetEditorTit
             }
         }
     }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
-    }
 }
 /// <summary>
 /// Same pattern as add_OnOpened, for save-as.
 /// </summary>
 public void add_OnDocumentSaveAs(_DXMLSpyControlDocumentEvents_OnDocumentSaveAsEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_ConnectionPoint == null)
         {
             Init();
         }
         _DXMLSpyControlDocumentEvents_SinkHelper helper = new _DXMLSpyControlDocumentEvents_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(helper, out(cookie));
+        int cookie;
+        m_ConnectionPoint.Advise(helper, out cookie);
         helper.m_dwCookie = cookie;
         helper.m_OnDocumentSaveAsDelegate = handler;
         m_aEventSinkHelpers.Add(helper);
-    }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
     }
 }
 /// <summary>
@@ -486,8 +409,7 @@ public void add_OnDocumentSaveAs(_DXMLSpyControlDocumentEvents_OnDocumentSaveAsE
 /// </summary>
 public void remove_OnDocumentSaveAs(_DXMLSpyControlDocumentEvents_OnDocumentSaveAsEventHandler handler)
 {
-    System.Threading.Monitor.Enter((this));
-    try
+    lock(this)
     {
         if (m_aEventSinkHelpers != null)
         {
@@ -501,7 +423,7 @@ public void remove_OnDocumentSaveAs(_DXMLSpyControlDocumentEvents_OnDocumentSave
                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     if (count == 1)
                     {
-                        Marshal.ReleaseComObject((m_ConnectionPoint));
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
                         m_ConnectionPoint = null;
                         m_aEventSinkHelpers = null;
                     }
@@ -509,10 +431,6 @@ public void remove_OnDocumentSaveAs(_DXMLSpyControlDocumentEvents_OnDocumentSave
                 }
             }
         }
-    }
-    finally
-    {
-        System.Threading.Monitor.Exit((this));
     }
 }
 /// <summary>

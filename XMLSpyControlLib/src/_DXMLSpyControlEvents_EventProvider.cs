@@ -23,13 +23,11 @@ namespace XMLSpyControlLib
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint tmp;
 			// Identifies the event interface whose connection point is requested. It must match
 			// the interface the sink helper implements, or the container will not hand back the
 			// right connection point.
-			Guid g = new Guid(new byte[] { 0x68, 0x06, 0x50, 0xd8, 0x16, 0xa6, 0x1e, 0x46, 0x87, 0xcd, 0xe7, 0x83, 0xc4, 0x5f, 0x92, 0x42 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-			m_ConnectionPoint = (IConnectionPoint) tmp;
+			Guid riid = new Guid(new byte[] { 0x68, 0x06, 0x50, 0xd8, 0x16, 0xa6, 0x1e, 0x46, 0x87, 0xcd, 0xe7, 0x83, 0xc4, 0x5f, 0x92, 0x42 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			// A fresh list is created on every Init, because removing the last sink sets the list
 			// to null.
 			m_aEventSinkHelpers = new ArrayList();

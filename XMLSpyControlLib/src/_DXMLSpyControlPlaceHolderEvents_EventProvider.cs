@@ -18,12 +18,10 @@ namespace XMLSpyControlLib
 
 		private void Init()
 		{
-			IConnectionPoint tmp;
 			// Interface ID of _DXMLSpyControlPlaceHolderEvents (E9D91913-BDDD-4F66-99D3-D2B45AE6B342),
 			// the event interface whose connection point is requested.
 			Guid riid = new Guid(new byte[] { 0x13, 0x19, 0xd9, 0xe9, 0xdd, 0xbd, 0x66, 0x4f, 0x99, 0xd3, 0xd2, 0xb4, 0x5a, 0xe6, 0xb3, 0x42 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out tmp);
-			m_ConnectionPoint = tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
