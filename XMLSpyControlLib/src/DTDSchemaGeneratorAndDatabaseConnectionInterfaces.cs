@@ -4,11 +4,10 @@ using System.Runtime.InteropServices;
 namespace XMLSpyControlLib
 {
     /// <summary>
-    /// TypeLibType(4160) is the sum of the Dual (64) and Dispatchable (4096) flags, 64 + 4096 =
-    /// 4160, so this interface can be called either through its vtable or through IDispatch by
-    /// DispId.
+    /// TypeLibType combines the Dual and Dispatchable flags, so this interface can be called either
+    /// through its vtable or through IDispatch by DispId.
     /// </summary>
-    [ComImport, Guid("5A9250E7-BECB-4F95-BBDD-8AA980D37CAF"), TypeLibType(4160)]
+    [ComImport, Guid("5A9250E7-BECB-4F95-BBDD-8AA980D37CAF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDTDSchemaGeneratorDlg
     {
         /// <summary>
@@ -73,7 +72,7 @@ namespace XMLSpyControlLib
     /// Is the base of IDatabaseConnection2 and IDatabaseConnection3, so its member order is
     /// repeated in both. Any change here has to be mirrored in both derived interfaces.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("A44718D2-7372-473F-84F2-9C6130BA0A28")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A44718D2-7372-473F-84F2-9C6130BA0A28")]
     public interface IDatabaseConnection
     {
         /// <summary>
@@ -125,7 +124,7 @@ namespace XMLSpyControlLib
     /// Removing or reordering any of these redeclarations would shift every later slot and make
     /// calls land on the wrong native method.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("CE546464-EC4C-4304-BA61-24145301D354")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CE546464-EC4C-4304-BA61-24145301D354")]
     public interface IDatabaseConnection2 : IDatabaseConnection
     {
         [DispId(1)]
@@ -174,7 +173,7 @@ namespace XMLSpyControlLib
     /// DispId 13 and 14. New members must only ever be appended after the last inherited one,
     /// because the native vtable is fixed by the type library.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("6483E1DA-DF1D-4F36-BCAE-55FA3179CA7F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6483E1DA-DF1D-4F36-BCAE-55FA3179CA7F")]
     public interface IDatabaseConnection3 : IDatabaseConnection2
     {
         [DispId(1)]

@@ -4,10 +4,10 @@ namespace XMLSpyControlLib
 
     /// <summary>
     /// COM interop view of the editor's application object. The GUID must match the registered
-    /// interface ID, or the cast from the COM object fails. TypeLibType(4160) marks it dual and
+    /// interface ID, or the cast from the COM object fails. TypeLibType marks it dual and
     /// dispatchable, so each member is reached by its DispId rather than by its name.
     /// </summary>
-    [ComImport, Guid("E2393265-5FA8-425D-AA6C-FBC28B7AD455"), TypeLibType(4160)]
+    [ComImport, Guid("E2393265-5FA8-425D-AA6C-FBC28B7AD455"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IApplication
     {
         /// <summary>
@@ -103,7 +103,7 @@ namespace XMLSpyControlLib
     /// interface lays out its vtable only from members declared in that interface. Redeclaring
     /// keeps slots 1 to 0x18 in the same order as the base, ahead of the members added here.
     /// </summary>
-    [ComImport, Guid("E1F3924A-ABA6-42E6-94B7-EC4FF982B769"), TypeLibType(4160)]
+    [ComImport, Guid("E1F3924A-ABA6-42E6-94B7-EC4FF982B769"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IApplication2 : IApplication
     {
         /// <summary>

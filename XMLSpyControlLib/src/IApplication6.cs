@@ -5,13 +5,13 @@ using System.Runtime.CompilerServices;
 namespace XMLSpyControlLib
 {
     /// <summary>
-    /// COM interop interface for the application object. TypeLibType 4160 combines the dual and
+    /// COM interop interface for the application object. TypeLibType combines the dual and
     /// dispatchable flags, so calls may bind through the vtable or through IDispatch by DispId.
     /// Member order and DispIds must match the type library, because reordering breaks vtable
     /// binding.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("11297E31-9665-460F-95D4-0865708A0F6E")]
     public interface IApplication6 : IApplication5
     {

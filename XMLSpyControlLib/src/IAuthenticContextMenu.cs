@@ -10,7 +10,7 @@ namespace XMLSpyControlLib
     /// by CountItems.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("409500B6-10FC-41CA-8EA4-729B0C9381EC")]
     public interface IAuthenticContextMenu
     {

@@ -8,7 +8,7 @@ namespace XMLSpyControlLib
     /// that library exactly, or calls bind to the wrong member or fail. Members are declared in
     /// vtable order, so none may be reordered, inserted or removed.
     /// </summary>
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("9E56EB2D-9AEE-4B39-AFD6-2D1D9A3A28CB")]
     [ComImport]
     public interface IAuthenticEventContext

@@ -7,7 +7,7 @@ namespace XMLSpyControlLib
     /// Imported COM interface; Guid, DispIds and member order must stay identical to the type
     /// library, because calls go through both the vtable and IDispatch.
     /// </summary>
-    [TypeLibType((short)0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("8C988CD0-55D5-4E5F-8FE3-4BE65CD0DB23")]
     [ComImport]
     public interface IAuthenticRange

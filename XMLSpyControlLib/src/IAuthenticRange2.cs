@@ -4,13 +4,13 @@ namespace XMLSpyControlLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// COM import of the range interface; TypeLibType 4160 marks it dual and dispatchable, so
+    /// COM import of the range interface; TypeLibType marks it dual and dispatchable, so
     /// late-bound callers reach members through the DispId values below. The GUID must match the
     /// registered type library, or the cast from a returned COM object fails.
     /// </summary>
     [
         ComImport,
-        TypeLibType((short)4160),
+        TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
         Guid("B1264182-BAA4-4931-B384-9BA8EAC291CD")
     ]
     public interface IAuthenticRange2 : XMLSpyControlLib.IAuthenticRange1

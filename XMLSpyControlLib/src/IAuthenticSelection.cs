@@ -9,7 +9,7 @@ namespace XMLSpyControlLib
     /// </summary>
     [
         ComImport,
-        TypeLibType((short)4160),
+        TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
         Guid("9781D1A2-EBDB-48F5-B199-D3841686B152")
     ]
     public interface IAuthenticSelection

@@ -9,7 +9,7 @@ namespace XMLSpyControlLib
     /// </summary>
     [
         ComImport,
-        TypeLibType((short)4160),
+        TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
         Guid("69AEB225-3F18-4899-9163-72801D0FD8A4")
     ]
     public interface IAuthenticView

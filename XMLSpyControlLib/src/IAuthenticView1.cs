@@ -7,7 +7,7 @@ namespace XMLSpyControlLib
     ///<para>XMLSpy ActiveX IAuthenticView interface</para>
     ///</summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("6B69B5AA-C62E-42A3-9070-D726AEC1A36B")]
     public interface IAuthenticView1 : IAuthenticView
     {

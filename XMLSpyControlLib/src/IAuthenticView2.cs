@@ -8,7 +8,7 @@ namespace XMLSpyControlLib
     ///</summary>
     ///<seealso cref="IAuthenticView1"/>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("5BFFEDBC-1A20-4845-9A1A-9CB763A7A952")]
     public interface IAuthenticView2 : IAuthenticView1
     {

@@ -7,7 +7,7 @@ namespace XMLSpyControlLib
     ///<para>XMLSpy Active X control ICodeGeneratorDlg interface</para>
     ///</summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("E9F6BE37-D376-4246-93D0-4303E8710F86")]
     public interface ICodeGeneratorDlg
     {

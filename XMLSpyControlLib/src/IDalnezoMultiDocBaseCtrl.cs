@@ -4,11 +4,11 @@ namespace XMLSpyControlLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     /// <summary>
-    /// Dual interface (0x1040 sets the dual and dispatchable flags), so callers can bind either
-    /// through the vtable or through IDispatch by DispId. Keep the member order and the DispIds
-    /// unchanged, because both binding paths depend on them.
+    /// Dual interface (TypeLibType sets the dual and dispatchable flags), so callers can bind
+    /// either through the vtable or through IDispatch by DispId. Keep the member order and the
+    /// DispIds unchanged, because both binding paths depend on them.
     /// </summary>
-    [ComImport, Guid("E35C026D-DACB-4F57-94DA-687ED9EC23A2"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("E35C026D-DACB-4F57-94DA-687ED9EC23A2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDalnezoMultiDocBaseCtrl
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace XMLSpyControlLib
     /// Dual interface, like the multi-doc base control. DispIds and member order must both stay
     /// stable.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("41C3046F-DD2F-4271-99EA-495D21A709B2")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("41C3046F-DD2F-4271-99EA-495D21A709B2")]
     public interface IDalnezoPlaceholderBaseCtrl
     {
         [DispId(0x3e8)]

@@ -7,7 +7,7 @@ namespace XMLSpyControlLib
     /// Dual interface holding project settings. Most settings pair an int "Defined" property with a
     /// string value property, and the pairs sit on consecutive DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("A1C6E040-702C-4BAF-A933-DED2A3DFFF3F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A1C6E040-702C-4BAF-A933-DED2A3DFFF3F")]
     public interface IDalnezoXMLSpyProjHierItemProjectProps
     {
         /// <summary>
@@ -184,13 +184,13 @@ namespace XMLSpyControlLib
             set;
         }
         /// <summary>
-        /// Read-only and marked hidden (TypeLibFunc 0x40), so type-library browsers do not list it.
-        /// It is still callable through DispId 0x10.
+        /// Read-only and marked hidden (TypeLibFuncFlags.FHidden), so type-library browsers do not
+        /// list it. It is still callable through DispId 0x10.
         /// </summary>
         [DispId(0x10)]
         int IsNameReadOnly
         {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x10)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10)]
             get;
         }
         /// <summary>
@@ -199,7 +199,7 @@ namespace XMLSpyControlLib
         [DispId(0x11)]
         int IsFileExtReadOnly
         {
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11), TypeLibFunc((short) 0x40)]
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
         }
         /// <summary>
@@ -209,7 +209,7 @@ namespace XMLSpyControlLib
         [DispId(0x12)]
         int ProjectFileDirty
         {
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12), TypeLibFunc((short) 0x40)]
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)]
             [param: In]

@@ -5,7 +5,7 @@ namespace XMLSpyControlLib {
     /// <summary>
     /// Dies ist die RCW-Schnittstelle (Runtime-Callable Wrapper) für die Schnittstelle IDocument3.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("4EBA9C1A-424A-489D-861A-4A9351327885")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IDocument3 : IDocument2 {

@@ -6,11 +6,10 @@ namespace XMLSpyControlLib
 {
 	/// <summary>
 	/// COM interop view of the document object; calls are dispatched by DispId, so each DispId must
-	/// stay unchanged or late-bound callers reach the wrong member. TypeLibType 4160 is passed
-	/// through as declared and is not decoded here.
+	/// stay unchanged or late-bound callers reach the wrong member.
 	/// </summary>
 	[Guid("D11D5C82-735D-4AFD-91FC-494F8E28F123")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IDocument5 : IDocument4
 	{

@@ -6,10 +6,9 @@ namespace XMLSpyControlLib
 	/// <summary>
 	/// Each member's DispId must stay unchanged, because late-bound callers dispatch by these
 	/// numbers, not by name; DispId 45 is absent, so the gap must stay and the next new member
-	/// cannot simply reuse it. TypeLibType 4160 is the sum of the Dispatchable (4096) and Dual (64)
-	/// flags.
+	/// cannot simply reuse it.
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F310632D-77D5-476A-9500-1B9874BC0DD6"), System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("F310632D-77D5-476A-9500-1B9874BC0DD6"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	public interface IDocument6 : IDocument5
 	{
 		[System.Runtime.InteropServices.DispId(1)]

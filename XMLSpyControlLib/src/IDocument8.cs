@@ -6,10 +6,10 @@ namespace XMLSpyControlLib
 {
 	/// <summary>
 	/// COM interface: member order is the vtable layout inherited from IDocument7, so members must
-	/// not be reordered, inserted or removed; TypeLibType 4160 combines the dual and dispatchable
+	/// not be reordered, inserted or removed; TypeLibType combines the dual and dispatchable
 	/// flags, so calls may go through either the vtable or IDispatch by DispId.
 	/// </summary>
-	[ComImport, Guid("42421049-0FAF-4C78-A235-17C55C2D4D25"), TypeLibType((short) 4160)]
+	[ComImport, Guid("42421049-0FAF-4C78-A235-17C55C2D4D25"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDocument8 : IDocument7
 	{
 		[DispId(1)]

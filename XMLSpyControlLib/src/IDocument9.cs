@@ -10,7 +10,7 @@ namespace XMLSpyControlLib
     /// IDocument9 Interface
     /// </summary>
     [Guid("80D84D6C-2C54-4C5E-84FD-A689AA1D98D0")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IDocument9 : IDocument8
     {
@@ -22,7 +22,7 @@ namespace XMLSpyControlLib
         string Title
         {
             // The getter repeats the property's DispId so late-bound callers and the vtable agree.
-            // The interface is dual (TypeLibType 4160), so declaration order fixes the vtable
+            // The interface is dual (TypeLibType), so declaration order fixes the vtable
             // slots. Moving, inserting or removing any accessor or method here shifts every later
             // slot and breaks early-bound calls into the editor.
             [DispId(1)]

@@ -10,7 +10,7 @@ namespace XMLSpyControlLib
     /// member order.
     /// </summary>
     [Guid("78CAA803-6159-44B1-BDD1-306EAD2431F3")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IFindInFilesDlg
     {

@@ -9,7 +9,7 @@ namespace XMLSpyControlLib
     /// One found file, enumerable over its matches; its enumerator and indexer yield
     /// IFindInFilesResultMatch.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("79687211-FC75-4B4C-8B4A-99D4C4EDE69A")]
     [ComImport]
     public interface IFindInFilesResult : IEnumerable

@@ -8,7 +8,7 @@ namespace XMLSpyControlLib
     /// One match within a found file; every member is read-only.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("42B2CCAF-4ADE-4CF1-82A8-055AF79BBFFE")]
     public interface IFindInFilesResultMatch
     {

@@ -9,7 +9,7 @@ namespace XMLSpyControlLib
     /// A collection of found files; IEnumerable lets foreach walk it through the COM enumerator.
     /// </summary>
     [Guid("AB63D4D2-ACB2-411B-A8F3-DD8ABAAAA654")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IFindInFilesResults : IEnumerable
     {

@@ -8,7 +8,7 @@ namespace XMLSpyControlLib
     /// Options of the generate-sample-XML dialog; each setter writes through to the editor, with no
     /// local copy kept here.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("761BC018-1436-457F-9DF3-9674F81A2CDC")]
     [ComImport]
     public interface IGenerateSampleXMLDlg

@@ -9,7 +9,7 @@ namespace XMLSpyControlLib
 	/// native method.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImport,
-	global::System.Runtime.InteropServices.TypeLibType((short)4160),
+	global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable),
 	global::System.Runtime.InteropServices.Guid("F356818C-064B-48D8-A8D8-13D5EE729CF6")]
 	public interface ISchemaDocumentationDlg4 : ISchemaDocumentationDlg3
 	{

@@ -9,7 +9,7 @@ namespace XMLSpyControlLib
     /// library, since calls are bound by these ids, not by member name or order. Renumbering or
     /// reordering breaks late-bound callers.
     /// </summary>
-    [ComImport, Guid("011D1103-8767-4980-B763-D1A7C9DA9874"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("011D1103-8767-4980-B763-D1A7C9DA9874"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWSDLDocumentationDlg
     {
         /// <summary>

@@ -5,13 +5,13 @@ using System.Runtime.InteropServices;
 namespace XMLSpyControlLib
 {
     /// <summary>
-    /// TypeLibType 4160 is the Dual and Dispatchable flags, so members bind through the vtable in
+    /// TypeLibType sets the Dual and Dispatchable flags, so members bind through the vtable in
     /// the order declared here. Reordering, inserting or removing a member shifts every later slot
     /// and calls the wrong method with no error.
     /// </summary>
     [ComImport]
     [Guid("9808AA6D-8B8E-48FF-842D-3850D4621154")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISpyProjectItem
     {
         /// <summary>
@@ -72,7 +72,7 @@ namespace XMLSpyControlLib
     /// </summary>
     [ComImport]
     [Guid("EC699B7C-428B-4987-8061-58E00B8681C9")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISpyProjectItem2 : ISpyProjectItem
     {
         /// <summary>
@@ -133,7 +133,7 @@ namespace XMLSpyControlLib
 
     [ComImport]
     [Guid("90685DB0-63B1-4552-8C5B-9528C0E3B472")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISpyProjectItems : System.Collections.IEnumerable
     {
         /// <summary>
@@ -187,7 +187,7 @@ namespace XMLSpyControlLib
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C0A142F1-BF49-4478-ABA4-7C523738A5DE")]
     public interface ITextImportExportSettings
     {
@@ -225,7 +225,7 @@ namespace XMLSpyControlLib
     /// slots 1 to 8, comes first and in order, and only then do the three new flags follow.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("17F86F1F-F359-41C5-B00E-62C69120DCD3")]
     public interface ITextImportExportSettings2 : ITextImportExportSettings
     {
