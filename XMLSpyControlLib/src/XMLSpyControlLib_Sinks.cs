@@ -96,14 +96,14 @@ namespace XMLSpyControlLib
         /// </summary>
         public int m_dwCookie;
 
-        public void OnOpenedOrFocused(string fileName, bool openedFirstTime, bool focused)
+        public void OnOpenedOrFocused(string fileName, bool openWithThisControl, bool fileAlreadyOpened)
         {
             // The local copy is the pattern every method below follows. Each event is silently
             // dropped while its delegate field is null.
             _DXMLSpyControlEvents_OnOpenedOrFocusedEventHandler onOpenedOrFocusedDelegate = this.m_OnOpenedOrFocusedDelegate;
             if (onOpenedOrFocusedDelegate != null)
             {
-                onOpenedOrFocusedDelegate(fileName, openedFirstTime, focused);
+                onOpenedOrFocusedDelegate(fileName, openWithThisControl, fileAlreadyOpened);
             }
         }
 
@@ -122,16 +122,16 @@ namespace XMLSpyControlLib
             }
         }
 
-        public void OnCloseEditingWindow(string fileName, out bool handled)
+        public void OnCloseEditingWindow(string fileName, out bool closed)
         {
             _DXMLSpyControlEvents_OnCloseEditingWindowEventHandler onCloseEditingWindowDelegate = this.m_OnCloseEditingWindowDelegate;
             if (onCloseEditingWindowDelegate != null)
             {
-                onCloseEditingWindowDelegate(fileName, out handled);
+                onCloseEditingWindowDelegate(fileName, out closed);
             }
             else
             {
-                handled = false;
+                closed = false;
             }
         }
 
@@ -171,18 +171,18 @@ namespace XMLSpyControlLib
             }
         }
 
-        public void OnGetPluginManagerControl(string name, out int control)
+        public void OnGetPluginManagerControl(string productName, out int pluginManagerControl)
         {
             _DXMLSpyControlEvents_OnGetPluginManagerControlEventHandler onGetPluginManagerControlDelegate = this.m_OnGetPluginManagerControlDelegate;
             if (onGetPluginManagerControlDelegate != null)
             {
-                // The handler must assign control through out. Without a handler, the control
-                // gets 0.
-                onGetPluginManagerControlDelegate(name, out control);
+                // The handler must assign pluginManagerControl through out. Without a handler, the
+                // control gets 0.
+                onGetPluginManagerControlDelegate(productName, out pluginManagerControl);
             }
             else
             {
-                control = 0;
+                pluginManagerControl = 0;
             }
         }
 
@@ -210,18 +210,18 @@ namespace XMLSpyControlLib
             }
         }
 
-        public void OnClosedAll(string fileName, out bool handled)
+        public void OnClosedAll(string fileName, out bool closedAll)
         {
             _DXMLSpyControlEvents_OnClosedAllEventHandler onClosedAllDelegate = this.m_OnClosedAllDelegate;
             if (onClosedAllDelegate != null)
             {
-                // As in the other handled events, a set handler assigns handled, and a missing
-                // handler leaves it false.
-                onClosedAllDelegate(fileName, out handled);
+                // As in the other events with an out flag, a set handler assigns closedAll, and a
+                // missing handler leaves it false.
+                onClosedAllDelegate(fileName, out closedAll);
             }
             else
             {
-                handled = false;
+                closedAll = false;
             }
         }
 
